@@ -130,6 +130,38 @@ namespace WWWings_SLDienstproxies.WWWingsServer {
         }
 
         /// <summary>
+        /// The synchronous forms of the operations. Each runs over the operation's Begin/End pair
+        /// and blocks until the reply has arrived; a fault is thrown to the caller.
+        /// </summary>
+        public WWWings_GO.Flug GetFlug(int FlugNummer) {
+            return this.EndGetFlug(this.BeginGetFlug(FlugNummer, null, null));
+        }
+
+        public System.Collections.ObjectModel.ObservableCollection<WWWings_GO.Flug> GetFluege(string Abflugort, string Zielort) {
+            return this.EndGetFluege(this.BeginGetFluege(Abflugort, Zielort, null, null));
+        }
+
+        public System.Collections.ObjectModel.ObservableCollection<string> GetFlughaefen() {
+            return this.EndGetFlughaefen(this.BeginGetFlughaefen(null, null));
+        }
+
+        public WWWings_GO.Passagier GetPassagier(int PassagierNummer) {
+            return this.EndGetPassagier(this.BeginGetPassagier(PassagierNummer, null, null));
+        }
+
+        public System.Collections.ObjectModel.ObservableCollection<WWWings_GO.Passagier> GetPassagiere(string Namensbestandteil) {
+            return this.EndGetPassagiere(this.BeginGetPassagiere(Namensbestandteil, null, null));
+        }
+
+        public System.Collections.ObjectModel.ObservableCollection<WWWings_GO.Passagier> SavePassagierSet(System.Collections.ObjectModel.ObservableCollection<WWWings_GO.Passagier> PassagierSet, out string Statistik) {
+            return this.EndSavePassagierSet(this.BeginSavePassagierSet(PassagierSet, null, null), out Statistik);
+        }
+
+        public string CreateBuchung(int FlugID, int PassagierID) {
+            return this.EndCreateBuchung(this.BeginCreateBuchung(FlugID, PassagierID, null, null));
+        }
+
+        /// <summary>
         /// EditorBrowsable Advanced hides these Begin and End members from IntelliSense. The
         /// ...Async methods with their Completed events stay visible.
         /// </summary>

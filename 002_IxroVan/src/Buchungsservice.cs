@@ -1,6 +1,6 @@
 using System;
-using ZalmeZo_GL;
-using ZalmeZo_GO;
+using WWWings_GL;
+using WWWings_GO;
 using System.ServiceModel;
 using System.IO;
 
@@ -83,7 +83,7 @@ namespace IxroVan
         {
             // Photos are resolved against a "Bilder" folder beside the executing assembly, not the
             // process working directory.
-            string basis = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(new Uri(System.Reflection.Assembly.GetExecutingAssembly().CodeBase).AbsolutePath), "Bilder"));
+            string basis = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(new Uri(System.Reflection.Assembly.GetExecutingAssembly().CodeBase).LocalPath), "Bilder"));
             // GetFullPath collapses any ".." segments, so the check below sees the real target. A
             // "/" in the place name becomes a space and cannot open a subfolder.
             string pfad = Path.GetFullPath(Path.Combine(basis, Anfrage.Ort.Replace('/', ' ') + ".jpg"));

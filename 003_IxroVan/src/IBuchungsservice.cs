@@ -1,7 +1,7 @@
 using System.ServiceModel;
 using System.Net.Mail;
 
-using PririNo;
+using WWWings_GO;
 
 
 namespace IxroVan
@@ -9,7 +9,7 @@ namespace IxroVan
     /// <summary>
     /// Normal service interface.
     /// </summary>
-    [ServiceContract(Namespace="http://www.airline-booking.example/Services")]
+    [ServiceContract(Namespace="http://www.world-wide-wings.example/Services", Name="IBuchungsService")]
     public interface IBuchungsservice
     {
         /// <summary>

@@ -1,7 +1,7 @@
 using System.IO;
 using System.ServiceModel;
 using System.Collections.Generic;
-using PririNo;
+using WWWings_GO;
 
 
 namespace IxroVan

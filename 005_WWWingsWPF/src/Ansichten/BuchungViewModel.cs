@@ -4,7 +4,7 @@ using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Windows.Media;
 using WWWings_GO;
-using WWWings_Dienstproxies.WWWingsServer;
+using WWWings_SLDienstproxies.WWWingsServer;
 
 namespace WWWings_WPF.Ansichten
 {

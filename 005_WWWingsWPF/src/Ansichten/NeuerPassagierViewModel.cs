@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Collections.ObjectModel;
 using WWWings_GO;
-using WWWings_Dienstproxies.WWWingsServer;
+using WWWings_SLDienstproxies.WWWingsServer;
 
 namespace WWWings_WPF.Ansichten
 {
