@@ -238,9 +238,17 @@ namespace WWWings_WPF.Ansichten
             // Hole die Liste der Flughäfen vom Server 
             BuchungsServiceClient bsc = new BuchungsServiceClient();
             // This is a server round trip on every construction, including each switch to the
-            // booking tab. Exceptions are not caught here and propagate to whoever creates the
-            // view model.
-            Flughaefen = bsc.GetFlughaefen();
+            // booking tab. A failed call aborts the client; the exception is not caught here and
+            // propagates to whoever creates the view model.
+            try
+            {
+                Flughaefen = bsc.GetFlughaefen();
+            }
+            catch
+            {
+                bsc.Abort();
+                throw;
+            }
             bsc.Close();
 
             // gibt es einen Passagier-Parameter?
@@ -277,25 +285,35 @@ namespace WWWings_WPF.Ansichten
             // Any text that parses as an int (e.g. "101", "-5", " 7 ") searches by flight ID.
             // Empty, null, non-numeric or too-large input such as "99999999999" falls back to the
             // route search.
-            if (int.TryParse(FlugNummer, out tmp)) // over FlugID
+            try
             {
-                // suche anhand von tmp... ergebnis in Fluege ablegen (CollectionView wird automattisch
-                // aktualisiert. NotifyPropertyChanged...
-                Flug flug = bsc.GetFlug(tmp);
-                // A flight that isn't found yields an empty list rather than null, so the grid
-                // shows no rows.
-                if (flug != null)
-                    Fluege = new ObservableCollection<Flug>() { flug }; // die CollectionView anzeigen...
+                if (int.TryParse(FlugNummer, out tmp)) // over FlugID
+                {
+                    // suche anhand von tmp... ergebnis in Fluege ablegen (CollectionView wird automattisch
+                    // aktualisiert. NotifyPropertyChanged...
+                    Flug flug = bsc.GetFlug(tmp);
+                    // A flight that isn't found yields an empty list rather than null, so the grid
+                    // shows no rows.
+                    if (flug != null)
+                        Fluege = new ObservableCollection<Flug>() { flug }; // die CollectionView anzeigen...
+                    else
+                        Fluege = new ObservableCollection<Flug>(); // die CollectionView anzeigen (leeren Block!)
+                }
                 else
-                    Fluege = new ObservableCollection<Flug>(); // die CollectionView anzeigen (leeren Block!)
+                {
+                    // suche anhand von Abflugort/Zielort... ergebnis in Fluege ablegen (CollectionView wird automattisch
+                    // aktualisiert. NotifyPropertyChanged...
+                    Fluege = bsc.GetFluege(Abflugort, Zielort);
+                }
             }
-            else
+            catch (Exception ex)
             {
-                // suche anhand von Abflugort/Zielort... ergebnis in Fluege ablegen (CollectionView wird automattisch
-                // aktualisiert. NotifyPropertyChanged...
-                Fluege = bsc.GetFluege(Abflugort, Zielort);
+                // Nicht richtig geklappt: Verbindung abbrechen, Fehler anzeigen
+                bsc.Abort();
+                BuchenErgebnis = "Fehler beim Aufruf der Suchfunktion: " + ex.Message;
+                BuchenErgebnisFarbe = new SolidColorBrush(System.Windows.Media.Colors.Red);
             }
-            // If a service call throws, the exception leaves this method before Close is reached.
+            // After an Abort, Close has nothing left to do.
             bsc.Close();
         }
 
@@ -310,21 +328,31 @@ namespace WWWings_WPF.Ansichten
             // wollen wir über PassagierName suchen oder über die ID?
             int tmp;
             // If both fields are filled, the ID wins and PassagierName is ignored.
-            if (int.TryParse(PassagierID, out tmp)) // over PassagierID
+            try
             {
-                Passagier passagier = bsc.GetPassagier(tmp);
-                // A passenger that isn't found yields an empty list rather than null.
-                if (passagier != null)
-                    Passagiere = new ObservableCollection<Passagier>() { passagier }; // die CollectionView anzeigen...
+                if (int.TryParse(PassagierID, out tmp)) // over PassagierID
+                {
+                    Passagier passagier = bsc.GetPassagier(tmp);
+                    // A passenger that isn't found yields an empty list rather than null.
+                    if (passagier != null)
+                        Passagiere = new ObservableCollection<Passagier>() { passagier }; // die CollectionView anzeigen...
+                    else
+                        Passagiere = new ObservableCollection<Passagier>(); // die CollectionView anzeigen (leeren Block!)
+                }
                 else
-                    Passagiere = new ObservableCollection<Passagier>(); // die CollectionView anzeigen (leeren Block!)
+                {
+                    // The result may be null, which the following check leaves as is. Sorting by
+                    // GanzerName builds a new collection, so Passagiere is set twice and
+                    // PropertyChanged fires twice.
+                    Passagiere = bsc.GetPassagiere(PassagierName);
+                }
             }
-            else
+            catch (Exception ex)
             {
-                // The result may be null, which the following check leaves as is. Sorting by
-                // GanzerName builds a new collection, so Passagiere is set twice and
-                // PropertyChanged fires twice.
-                Passagiere = bsc.GetPassagiere(PassagierName);
+                // Nicht richtig geklappt: Verbindung abbrechen, Fehler anzeigen
+                bsc.Abort();
+                BuchenErgebnis = "Fehler beim Aufruf der Suchfunktion: " + ex.Message;
+                BuchenErgebnisFarbe = new SolidColorBrush(System.Windows.Media.Colors.Red);
             }
             // Jetzt noch nach Namen sortieren...
             if (Passagiere!=null)
@@ -365,13 +393,15 @@ namespace WWWings_WPF.Ansichten
             }
             catch (Exception ex)
             {
-                // Nicht richtig geklappt
+                // Nicht richtig geklappt: Verbindung abbrechen, ein gestörter Kanal lässt sich nicht schließen
+                bsc.Abort();
                 BuchenErgebnis = "Fehler beim Aufruf der Buchungsfunktion: " + ex.Message;
                 // Exception text is shown with a prefix so it stands apart from a rejection
                 // reported by the service.
                 BuchenErgebnisFarbe = new SolidColorBrush(System.Windows.Media.Colors.Red);
             }
-            // Reached after both a reply and a caught exception.
+            // Reached after both a reply and a caught exception; after an Abort, Close has nothing
+            // left to do.
             bsc.Close();
         }
         #endregion

@@ -87,19 +87,20 @@ namespace WWWings_WPF.Ansichten
             // Any exception from creating the client or saving ends up below. It fires the exit
             // event with null, which sends the user back to the booking view with no passenger
             // selected.
+            BuchungsServiceClient bsc = null;
             try
             {
                 // Verbindung öffnen 
-                BuchungsServiceClient bsc = new BuchungsServiceClient();
+                bsc = new BuchungsServiceClient();
 
                 // Passagier abspeichern
                 ObservableCollection<Passagier> oc = new ObservableCollection<Passagier>();
                 oc.Add(Passagier);
                 string ergebnis;
                 // Only a returned set of exactly one passenger counts as success. For zero or
-                // several entries no event fires, the view stays open and FehlerMeldung keeps its
-                // old text. Passagier is then replaced by the returned object, which carries the
-                // ID assigned by the server.
+                // several entries no event fires, the view stays open and FehlerMeldung shows the
+                // server's result text. On success Passagier is replaced by the returned object,
+                // which carries the ID assigned by the server.
                 oc = bsc.SavePassagierSet(oc, out ergebnis);
 
                 // Verbindung schließen
@@ -117,10 +118,15 @@ namespace WWWings_WPF.Ansichten
                     if (NeuerPassagierViewModelExit != null)
                         NeuerPassagierViewModelExit(Passagier);
                 }
+                else
+                    FehlerMeldung = ergebnis;
 
             }
             catch (Exception ex)
             {
+                // Verbindung abbrechen, falls sie schon besteht
+                if (bsc != null)
+                    bsc.Abort();
                 // Sonstiger Fehler - an Benutzer senden
                 FehlerMeldung = ex.Message;
 
