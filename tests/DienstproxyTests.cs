@@ -80,7 +80,7 @@ namespace WWWings.Tests
         public void GetFotoBringtDasFotoDesOrts()
         {
             var e = Warte<GetFotoCompletedEventArgs>(h => client.GetFotoCompleted += h, () => client.GetFotoAsync("Berlin"));
-            Assert.Equal(File.ReadAllBytes(Programme.Pfad("002_IxroVan/Bilder/Berlin.jpg")), e.Result);
+            Assert.Equal(File.ReadAllBytes(Programme.Pfad("IxroVan/Bilder/Berlin.jpg")), e.Result);
         }
 
         [Fact]
@@ -107,7 +107,7 @@ namespace WWWings.Tests
         public void GetFotoFindetDasFotoImOrdnerMitLeerzeichen()
         {
             string ordner = Path.Combine(Path.GetTempPath(), "WWWings Dienst " + Guid.NewGuid());
-            string quelle = Programme.Ausgabeordner("002_IxroVan");
+            string quelle = Programme.Ausgabeordner("IxroVan");
             foreach (string datei in Directory.GetFiles(quelle, "*", SearchOption.AllDirectories))
             {
                 string ziel = Path.Combine(ordner, datei.Substring(quelle.Length + 1));

@@ -9,7 +9,7 @@ namespace WWWings.Tests
         [Fact]
         public void KonsoleBuchtMaxMustermannAufFlug101()
         {
-            using (Process konsole = Programme.Starte(Programme.Ausgabeordner("004_WWWingsTestKonsole"), "WWWings_TestKonsole.exe"))
+            using (Process konsole = Programme.Starte(Programme.Ausgabeordner("WWWings_TestKonsole"), "WWWings_TestKonsole.exe"))
             {
                 konsole.StandardInput.WriteLine();
                 string ausgabe = konsole.StandardOutput.ReadToEnd();

@@ -50,7 +50,7 @@ namespace WWWings.Tests
     {
         private readonly Process prozess;
 
-        public Dienst() : this(Programme.Ausgabeordner("002_IxroVan"))
+        public Dienst() : this(Programme.Ausgabeordner("IxroVan"))
         {
         }
 
