@@ -2,7 +2,7 @@ namespace WWWings_SLDienstproxies.WWWingsServer {
     
     
     /// <summary>
-    /// WWWings_SLDienstproxies.WWWingsServer.IBuchungsService için istemci erişimini sağlayan sınıf.
+    /// Stellt den Clientzugriff auf WWWings_SLDienstproxies.WWWingsServer.IBuchungsService bereit.
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -99,7 +99,7 @@ namespace WWWings_SLDienstproxies.WWWingsServer {
         }
 
         /// <summary>
-        /// Get oder legt den CookieContainer für die Verwendung in der HTTP-Protokollkommunikation im aktuellen Client fest
+        /// Ruft den CookieContainer für die HTTP-Protokollkommunikation im aktuellen Client ab oder legt ihn fest
         /// </summary>
         public System.Net.CookieContainer CookieContainer {
             // Reading InnerChannel gives the channel whose properties are queried. A null from
@@ -227,7 +227,7 @@ namespace WWWings_SLDienstproxies.WWWingsServer {
         }
 
         /// <summary>
-        /// GetFlug vorgang, asynchron gebrauchen gehen.
+        /// Startet den Vorgang GetFlug asynchron.
         /// </summary>
         public void GetFlugAsync(int FlugNummer) {
             // Passing null as userState gives handlers no way to tell overlapping GetFlug calls
@@ -237,7 +237,7 @@ namespace WWWings_SLDienstproxies.WWWingsServer {
         }
 
         /// <summary>
-        /// GetFlug vorgang, asynchron gebrauchen gehen.
+        /// Startet den Vorgang GetFlug asynchron.
         /// </summary>
         public void GetFlugAsync(int FlugNummer, object userState) {
             // The three delegates are created on first use and reused for every later call of this
@@ -308,14 +308,14 @@ namespace WWWings_SLDienstproxies.WWWingsServer {
         }
 
         /// <summary>
-        /// GetFluege vorgang, asynchron gebrauchen gehen.
+        /// Startet den Vorgang GetFluege asynchron.
         /// </summary>
         public void GetFluegeAsync(string Abflugort, string Zielort) {
             this.GetFluegeAsync(Abflugort, Zielort, null);
         }
 
         /// <summary>
-        /// GetFluege vorgang, asynchron gebrauchen gehen.
+        /// Startet den Vorgang GetFluege asynchron.
         /// </summary>
         public void GetFluegeAsync(string Abflugort, string Zielort, object userState) {
             if ((this.onBeginGetFluegeDelegate == null)) {
@@ -382,14 +382,14 @@ namespace WWWings_SLDienstproxies.WWWingsServer {
         }
 
         /// <summary>
-        /// GetFlughaefen vorgang, asynchron gebrauchen gehen.
+        /// Startet den Vorgang GetFlughaefen asynchron.
         /// </summary>
         public void GetFlughaefenAsync() {
             this.GetFlughaefenAsync(null);
         }
 
         /// <summary>
-        /// GetFlughaefen vorgang, asynchron gebrauchen gehen.
+        /// Startet den Vorgang GetFlughaefen asynchron.
         /// </summary>
         public void GetFlughaefenAsync(object userState) {
             if ((this.onBeginGetFlughaefenDelegate == null)) {
@@ -449,14 +449,14 @@ namespace WWWings_SLDienstproxies.WWWingsServer {
         }
 
         /// <summary>
-        /// GetPassagier vorgang, asynchron gebrauchen gehen.
+        /// Startet den Vorgang GetPassagier asynchron.
         /// </summary>
         public void GetPassagierAsync(int PassagierNummer) {
             this.GetPassagierAsync(PassagierNummer, null);
         }
 
         /// <summary>
-        /// GetPassagier vorgang, asynchron gebrauchen gehen.
+        /// Startet den Vorgang GetPassagier asynchron.
         /// </summary>
         public void GetPassagierAsync(int PassagierNummer, object userState) {
             if ((this.onBeginGetPassagierDelegate == null)) {
@@ -518,14 +518,14 @@ namespace WWWings_SLDienstproxies.WWWingsServer {
         }
 
         /// <summary>
-        /// GetPassagiere vorgang, asynchron gebrauchen gehen.
+        /// Startet den Vorgang GetPassagiere asynchron.
         /// </summary>
         public void GetPassagiereAsync(string Namensbestandteil) {
             this.GetPassagiereAsync(Namensbestandteil, null);
         }
 
         /// <summary>
-        /// GetPassagiere vorgang, asynchron gebrauchen gehen.
+        /// Startet den Vorgang GetPassagiere asynchron.
         /// </summary>
         public void GetPassagiereAsync(string Namensbestandteil, object userState) {
             if ((this.onBeginGetPassagiereDelegate == null)) {
@@ -600,14 +600,14 @@ namespace WWWings_SLDienstproxies.WWWingsServer {
         }
 
         /// <summary>
-        /// SavePassagierSet vorgang, asynchron gebrauchen gehen.
+        /// Startet den Vorgang SavePassagierSet asynchron.
         /// </summary>
         public void SavePassagierSetAsync(System.Collections.ObjectModel.ObservableCollection<WWWings_GO.Passagier> PassagierSet) {
             this.SavePassagierSetAsync(PassagierSet, null);
         }
 
         /// <summary>
-        /// SavePassagierSet vorgang, asynchron gebrauchen gehen.
+        /// Startet den Vorgang SavePassagierSet asynchron.
         /// </summary>
         public void SavePassagierSetAsync(System.Collections.ObjectModel.ObservableCollection<WWWings_GO.Passagier> PassagierSet, object userState) {
             if ((this.onBeginSavePassagierSetDelegate == null)) {
@@ -673,14 +673,14 @@ namespace WWWings_SLDienstproxies.WWWingsServer {
         }
 
         /// <summary>
-        /// CreateBuchung vorgang, asynchron gebrauchen gehen.
+        /// Startet den Vorgang CreateBuchung asynchron.
         /// </summary>
         public void CreateBuchungAsync(int FlugID, int PassagierID) {
             this.CreateBuchungAsync(FlugID, PassagierID, null);
         }
 
         /// <summary>
-        /// CreateBuchung vorgang, asynchron gebrauchen gehen.
+        /// Startet den Vorgang CreateBuchung asynchron.
         /// </summary>
         public void CreateBuchungAsync(int FlugID, int PassagierID, object userState) {
             if ((this.onBeginCreateBuchungDelegate == null)) {
@@ -744,14 +744,14 @@ namespace WWWings_SLDienstproxies.WWWingsServer {
         }
 
         /// <summary>
-        /// GetFoto vorgang, asynchron gebrauchen gehen.
+        /// Startet den Vorgang GetFoto asynchron.
         /// </summary>
         public void GetFotoAsync(string Ort) {
             this.GetFotoAsync(Ort, null);
         }
 
         /// <summary>
-        /// GetFoto vorgang, asynchron gebrauchen gehen.
+        /// Startet den Vorgang GetFoto asynchron.
         /// </summary>
         public void GetFotoAsync(string Ort, object userState) {
             if ((this.onBeginGetFotoDelegate == null)) {
@@ -793,14 +793,14 @@ namespace WWWings_SLDienstproxies.WWWingsServer {
         }
 
         /// <summary>
-        /// Open vorgang, asynchron gebrauchen gehen.
+        /// Startet den Vorgang Open asynchron.
         /// </summary>
         public void OpenAsync() {
             this.OpenAsync(null);
         }
 
         /// <summary>
-        /// Open vorgang, asynchron gebrauchen gehen.
+        /// Startet den Vorgang Open asynchron.
         /// </summary>
         public void OpenAsync(object userState) {
             if ((this.onBeginOpenDelegate == null)) {
@@ -840,14 +840,14 @@ namespace WWWings_SLDienstproxies.WWWingsServer {
         }
 
         /// <summary>
-        /// Close vorgang, asynchron gebrauchen gehen.
+        /// Startet den Vorgang Close asynchron.
         /// </summary>
         public void CloseAsync() {
             this.CloseAsync(null);
         }
 
         /// <summary>
-        /// Close vorgang, asynchron gebrauchen gehen.
+        /// Startet den Vorgang Close asynchron.
         /// </summary>
         public void CloseAsync(object userState) {
             if ((this.onBeginCloseDelegate == null)) {
