@@ -26,13 +26,9 @@ namespace WWWings_TestKonsole
         /// </summary>
         private static void FlugBuchenDemo()
         {
-            #region Example: Demonstrate using the BuchungsManager Class to: Perform a fight booking and related data calls
-
             BuchungsManager manager = new BuchungsManager();
 
             int flugid = 101;
-            // This value is never used; the booking takes its ID from the saved passenger instead.
-            int passagierid = 401;
 
             Flug testFlug = manager.GetFlug(flugid);
             if (testFlug == null)
@@ -98,8 +94,6 @@ namespace WWWings_TestKonsole
             // Dispose is not reached if any call above throws, because there is no try/finally or
             // using block.
             manager.Dispose();
-
-            #endregion
         }
     }
 }
