@@ -1,5 +1,4 @@
 using System.ServiceModel;
-using System.Net.Mail;
 
 using WWWings_GO;
 
